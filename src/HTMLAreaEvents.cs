@@ -207,4 +207,167 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         internal HTMLAreaEvents_onfocusEventHandler m_onfocusDelegate;
         internal HTMLAreaEvents_onblurEventHandler m_onblurDelegate;
     }
+    
+    /// <summary>
+    /// What a caller casts the host's element to; the runtime makes the provider that the
+    /// attribute names, handing it the element.
+    /// </summary>
+    [ComEventInterface(typeof(HTMLAreaEvents), typeof(HTMLAreaEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface HTMLAreaEvents_Event {
+        event HTMLAreaEvents_onhelpEventHandler onhelp;
+        event HTMLAreaEvents_onclickEventHandler onclick;
+        event HTMLAreaEvents_ondblclickEventHandler ondblclick;
+        event HTMLAreaEvents_onkeypressEventHandler onkeypress;
+        event HTMLAreaEvents_onkeydownEventHandler onkeydown;
+        event HTMLAreaEvents_onkeyupEventHandler onkeyup;
+        event HTMLAreaEvents_onmouseoutEventHandler onmouseout;
+        event HTMLAreaEvents_onmouseoverEventHandler onmouseover;
+        event HTMLAreaEvents_onmousemoveEventHandler onmousemove;
+        event HTMLAreaEvents_onmousedownEventHandler onmousedown;
+        event HTMLAreaEvents_onmouseupEventHandler onmouseup;
+        event HTMLAreaEvents_onselectstartEventHandler onselectstart;
+        event HTMLAreaEvents_onfilterchangeEventHandler onfilterchange;
+        event HTMLAreaEvents_ondragstartEventHandler ondragstart;
+        event HTMLAreaEvents_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLAreaEvents_onafterupdateEventHandler onafterupdate;
+        event HTMLAreaEvents_onerrorupdateEventHandler onerrorupdate;
+        event HTMLAreaEvents_onrowexitEventHandler onrowexit;
+        event HTMLAreaEvents_onrowenterEventHandler onrowenter;
+        event HTMLAreaEvents_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLAreaEvents_ondataavailableEventHandler ondataavailable;
+        event HTMLAreaEvents_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLAreaEvents_onfocusEventHandler onfocus;
+        event HTMLAreaEvents_onblurEventHandler onblur;
+    }
+    
+    internal sealed class HTMLAreaEvents_EventProvider : ConnectionPointEventProvider<HTMLAreaEvents_SinkHelper>, HTMLAreaEvents_Event {
+        public HTMLAreaEvents_EventProvider(object element) : 
+                base(element, typeof(HTMLAreaEvents)) {
+        }
+        
+        protected override ref int Cookie(HTMLAreaEvents_SinkHelper sink) {
+            return ref sink.m_dwCookie;
+        }
+        
+        public event HTMLAreaEvents_onhelpEventHandler onhelp {
+            add { Add(new HTMLAreaEvents_SinkHelper { m_onhelpDelegate = value }); }
+            remove { Remove(sink => sink.m_onhelpDelegate, value); }
+        }
+
+        public event HTMLAreaEvents_onclickEventHandler onclick {
+            add { Add(new HTMLAreaEvents_SinkHelper { m_onclickDelegate = value }); }
+            remove { Remove(sink => sink.m_onclickDelegate, value); }
+        }
+
+        public event HTMLAreaEvents_ondblclickEventHandler ondblclick {
+            add { Add(new HTMLAreaEvents_SinkHelper { m_ondblclickDelegate = value }); }
+            remove { Remove(sink => sink.m_ondblclickDelegate, value); }
+        }
+
+        public event HTMLAreaEvents_onkeypressEventHandler onkeypress {
+            add { Add(new HTMLAreaEvents_SinkHelper { m_onkeypressDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeypressDelegate, value); }
+        }
+
+        public event HTMLAreaEvents_onkeydownEventHandler onkeydown {
+            add { Add(new HTMLAreaEvents_SinkHelper { m_onkeydownDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeydownDelegate, value); }
+        }
+
+        public event HTMLAreaEvents_onkeyupEventHandler onkeyup {
+            add { Add(new HTMLAreaEvents_SinkHelper { m_onkeyupDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeyupDelegate, value); }
+        }
+
+        public event HTMLAreaEvents_onmouseoutEventHandler onmouseout {
+            add { Add(new HTMLAreaEvents_SinkHelper { m_onmouseoutDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseoutDelegate, value); }
+        }
+
+        public event HTMLAreaEvents_onmouseoverEventHandler onmouseover {
+            add { Add(new HTMLAreaEvents_SinkHelper { m_onmouseoverDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseoverDelegate, value); }
+        }
+
+        public event HTMLAreaEvents_onmousemoveEventHandler onmousemove {
+            add { Add(new HTMLAreaEvents_SinkHelper { m_onmousemoveDelegate = value }); }
+            remove { Remove(sink => sink.m_onmousemoveDelegate, value); }
+        }
+
+        public event HTMLAreaEvents_onmousedownEventHandler onmousedown {
+            add { Add(new HTMLAreaEvents_SinkHelper { m_onmousedownDelegate = value }); }
+            remove { Remove(sink => sink.m_onmousedownDelegate, value); }
+        }
+
+        public event HTMLAreaEvents_onmouseupEventHandler onmouseup {
+            add { Add(new HTMLAreaEvents_SinkHelper { m_onmouseupDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseupDelegate, value); }
+        }
+
+        public event HTMLAreaEvents_onselectstartEventHandler onselectstart {
+            add { Add(new HTMLAreaEvents_SinkHelper { m_onselectstartDelegate = value }); }
+            remove { Remove(sink => sink.m_onselectstartDelegate, value); }
+        }
+
+        public event HTMLAreaEvents_onfilterchangeEventHandler onfilterchange {
+            add { Add(new HTMLAreaEvents_SinkHelper { m_onfilterchangeDelegate = value }); }
+            remove { Remove(sink => sink.m_onfilterchangeDelegate, value); }
+        }
+
+        public event HTMLAreaEvents_ondragstartEventHandler ondragstart {
+            add { Add(new HTMLAreaEvents_SinkHelper { m_ondragstartDelegate = value }); }
+            remove { Remove(sink => sink.m_ondragstartDelegate, value); }
+        }
+
+        public event HTMLAreaEvents_onbeforeupdateEventHandler onbeforeupdate {
+            add { Add(new HTMLAreaEvents_SinkHelper { m_onbeforeupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onbeforeupdateDelegate, value); }
+        }
+
+        public event HTMLAreaEvents_onafterupdateEventHandler onafterupdate {
+            add { Add(new HTMLAreaEvents_SinkHelper { m_onafterupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onafterupdateDelegate, value); }
+        }
+
+        public event HTMLAreaEvents_onerrorupdateEventHandler onerrorupdate {
+            add { Add(new HTMLAreaEvents_SinkHelper { m_onerrorupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onerrorupdateDelegate, value); }
+        }
+
+        public event HTMLAreaEvents_onrowexitEventHandler onrowexit {
+            add { Add(new HTMLAreaEvents_SinkHelper { m_onrowexitDelegate = value }); }
+            remove { Remove(sink => sink.m_onrowexitDelegate, value); }
+        }
+
+        public event HTMLAreaEvents_onrowenterEventHandler onrowenter {
+            add { Add(new HTMLAreaEvents_SinkHelper { m_onrowenterDelegate = value }); }
+            remove { Remove(sink => sink.m_onrowenterDelegate, value); }
+        }
+
+        public event HTMLAreaEvents_ondatasetchangedEventHandler ondatasetchanged {
+            add { Add(new HTMLAreaEvents_SinkHelper { m_ondatasetchangedDelegate = value }); }
+            remove { Remove(sink => sink.m_ondatasetchangedDelegate, value); }
+        }
+
+        public event HTMLAreaEvents_ondataavailableEventHandler ondataavailable {
+            add { Add(new HTMLAreaEvents_SinkHelper { m_ondataavailableDelegate = value }); }
+            remove { Remove(sink => sink.m_ondataavailableDelegate, value); }
+        }
+
+        public event HTMLAreaEvents_ondatasetcompleteEventHandler ondatasetcomplete {
+            add { Add(new HTMLAreaEvents_SinkHelper { m_ondatasetcompleteDelegate = value }); }
+            remove { Remove(sink => sink.m_ondatasetcompleteDelegate, value); }
+        }
+
+        public event HTMLAreaEvents_onfocusEventHandler onfocus {
+            add { Add(new HTMLAreaEvents_SinkHelper { m_onfocusDelegate = value }); }
+            remove { Remove(sink => sink.m_onfocusDelegate, value); }
+        }
+
+        public event HTMLAreaEvents_onblurEventHandler onblur {
+            add { Add(new HTMLAreaEvents_SinkHelper { m_onblurDelegate = value }); }
+            remove { Remove(sink => sink.m_onblurDelegate, value); }
+        }
+    }
 }

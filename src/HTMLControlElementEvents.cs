@@ -215,4 +215,173 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         internal HTMLControlElementEvents_onblurEventHandler m_onblurDelegate;
         internal HTMLControlElementEvents_onresizeEventHandler m_onresizeDelegate;
     }
+    
+    /// <summary>
+    /// What a caller casts the host's element to; the runtime makes the provider that the
+    /// attribute names, handing it the element.
+    /// </summary>
+    [ComEventInterface(typeof(HTMLControlElementEvents), typeof(HTMLControlElementEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface HTMLControlElementEvents_Event {
+        event HTMLControlElementEvents_onhelpEventHandler onhelp;
+        event HTMLControlElementEvents_onclickEventHandler onclick;
+        event HTMLControlElementEvents_ondblclickEventHandler ondblclick;
+        event HTMLControlElementEvents_onkeypressEventHandler onkeypress;
+        event HTMLControlElementEvents_onkeydownEventHandler onkeydown;
+        event HTMLControlElementEvents_onkeyupEventHandler onkeyup;
+        event HTMLControlElementEvents_onmouseoutEventHandler onmouseout;
+        event HTMLControlElementEvents_onmouseoverEventHandler onmouseover;
+        event HTMLControlElementEvents_onmousemoveEventHandler onmousemove;
+        event HTMLControlElementEvents_onmousedownEventHandler onmousedown;
+        event HTMLControlElementEvents_onmouseupEventHandler onmouseup;
+        event HTMLControlElementEvents_onselectstartEventHandler onselectstart;
+        event HTMLControlElementEvents_onfilterchangeEventHandler onfilterchange;
+        event HTMLControlElementEvents_ondragstartEventHandler ondragstart;
+        event HTMLControlElementEvents_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLControlElementEvents_onafterupdateEventHandler onafterupdate;
+        event HTMLControlElementEvents_onerrorupdateEventHandler onerrorupdate;
+        event HTMLControlElementEvents_onrowexitEventHandler onrowexit;
+        event HTMLControlElementEvents_onrowenterEventHandler onrowenter;
+        event HTMLControlElementEvents_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLControlElementEvents_ondataavailableEventHandler ondataavailable;
+        event HTMLControlElementEvents_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLControlElementEvents_onfocusEventHandler onfocus;
+        event HTMLControlElementEvents_onblurEventHandler onblur;
+        event HTMLControlElementEvents_onresizeEventHandler onresize;
+    }
+    
+    internal sealed class HTMLControlElementEvents_EventProvider : ConnectionPointEventProvider<HTMLControlElementEvents_SinkHelper>, HTMLControlElementEvents_Event {
+        public HTMLControlElementEvents_EventProvider(object element) : 
+                base(element, typeof(HTMLControlElementEvents)) {
+        }
+        
+        protected override ref int Cookie(HTMLControlElementEvents_SinkHelper sink) {
+            return ref sink.m_dwCookie;
+        }
+        
+        public event HTMLControlElementEvents_onhelpEventHandler onhelp {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_onhelpDelegate = value }); }
+            remove { Remove(sink => sink.m_onhelpDelegate, value); }
+        }
+
+        public event HTMLControlElementEvents_onclickEventHandler onclick {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_onclickDelegate = value }); }
+            remove { Remove(sink => sink.m_onclickDelegate, value); }
+        }
+
+        public event HTMLControlElementEvents_ondblclickEventHandler ondblclick {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_ondblclickDelegate = value }); }
+            remove { Remove(sink => sink.m_ondblclickDelegate, value); }
+        }
+
+        public event HTMLControlElementEvents_onkeypressEventHandler onkeypress {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_onkeypressDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeypressDelegate, value); }
+        }
+
+        public event HTMLControlElementEvents_onkeydownEventHandler onkeydown {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_onkeydownDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeydownDelegate, value); }
+        }
+
+        public event HTMLControlElementEvents_onkeyupEventHandler onkeyup {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_onkeyupDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeyupDelegate, value); }
+        }
+
+        public event HTMLControlElementEvents_onmouseoutEventHandler onmouseout {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_onmouseoutDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseoutDelegate, value); }
+        }
+
+        public event HTMLControlElementEvents_onmouseoverEventHandler onmouseover {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_onmouseoverDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseoverDelegate, value); }
+        }
+
+        public event HTMLControlElementEvents_onmousemoveEventHandler onmousemove {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_onmousemoveDelegate = value }); }
+            remove { Remove(sink => sink.m_onmousemoveDelegate, value); }
+        }
+
+        public event HTMLControlElementEvents_onmousedownEventHandler onmousedown {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_onmousedownDelegate = value }); }
+            remove { Remove(sink => sink.m_onmousedownDelegate, value); }
+        }
+
+        public event HTMLControlElementEvents_onmouseupEventHandler onmouseup {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_onmouseupDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseupDelegate, value); }
+        }
+
+        public event HTMLControlElementEvents_onselectstartEventHandler onselectstart {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_onselectstartDelegate = value }); }
+            remove { Remove(sink => sink.m_onselectstartDelegate, value); }
+        }
+
+        public event HTMLControlElementEvents_onfilterchangeEventHandler onfilterchange {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_onfilterchangeDelegate = value }); }
+            remove { Remove(sink => sink.m_onfilterchangeDelegate, value); }
+        }
+
+        public event HTMLControlElementEvents_ondragstartEventHandler ondragstart {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_ondragstartDelegate = value }); }
+            remove { Remove(sink => sink.m_ondragstartDelegate, value); }
+        }
+
+        public event HTMLControlElementEvents_onbeforeupdateEventHandler onbeforeupdate {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_onbeforeupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onbeforeupdateDelegate, value); }
+        }
+
+        public event HTMLControlElementEvents_onafterupdateEventHandler onafterupdate {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_onafterupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onafterupdateDelegate, value); }
+        }
+
+        public event HTMLControlElementEvents_onerrorupdateEventHandler onerrorupdate {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_onerrorupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onerrorupdateDelegate, value); }
+        }
+
+        public event HTMLControlElementEvents_onrowexitEventHandler onrowexit {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_onrowexitDelegate = value }); }
+            remove { Remove(sink => sink.m_onrowexitDelegate, value); }
+        }
+
+        public event HTMLControlElementEvents_onrowenterEventHandler onrowenter {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_onrowenterDelegate = value }); }
+            remove { Remove(sink => sink.m_onrowenterDelegate, value); }
+        }
+
+        public event HTMLControlElementEvents_ondatasetchangedEventHandler ondatasetchanged {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_ondatasetchangedDelegate = value }); }
+            remove { Remove(sink => sink.m_ondatasetchangedDelegate, value); }
+        }
+
+        public event HTMLControlElementEvents_ondataavailableEventHandler ondataavailable {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_ondataavailableDelegate = value }); }
+            remove { Remove(sink => sink.m_ondataavailableDelegate, value); }
+        }
+
+        public event HTMLControlElementEvents_ondatasetcompleteEventHandler ondatasetcomplete {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_ondatasetcompleteDelegate = value }); }
+            remove { Remove(sink => sink.m_ondatasetcompleteDelegate, value); }
+        }
+
+        public event HTMLControlElementEvents_onfocusEventHandler onfocus {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_onfocusDelegate = value }); }
+            remove { Remove(sink => sink.m_onfocusDelegate, value); }
+        }
+
+        public event HTMLControlElementEvents_onblurEventHandler onblur {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_onblurDelegate = value }); }
+            remove { Remove(sink => sink.m_onblurDelegate, value); }
+        }
+
+        public event HTMLControlElementEvents_onresizeEventHandler onresize {
+            add { Add(new HTMLControlElementEvents_SinkHelper { m_onresizeDelegate = value }); }
+            remove { Remove(sink => sink.m_onresizeDelegate, value); }
+        }
+    }
 }

@@ -167,4 +167,137 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         internal HTMLDocumentEvents_onselectstartEventHandler m_onselectstartDelegate;
         internal HTMLDocumentEvents_onerrorupdateEventHandler m_onerrorupdateDelegate;
     }
+    
+    /// <summary>
+    /// What a caller casts the host's element to; the runtime makes the provider that the
+    /// attribute names, handing it the element.
+    /// </summary>
+    [ComEventInterface(typeof(HTMLDocumentEvents), typeof(HTMLDocumentEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface HTMLDocumentEvents_Event {
+        event HTMLDocumentEvents_onhelpEventHandler onhelp;
+        event HTMLDocumentEvents_onclickEventHandler onclick;
+        event HTMLDocumentEvents_ondblclickEventHandler ondblclick;
+        event HTMLDocumentEvents_onkeydownEventHandler onkeydown;
+        event HTMLDocumentEvents_onkeyupEventHandler onkeyup;
+        event HTMLDocumentEvents_onkeypressEventHandler onkeypress;
+        event HTMLDocumentEvents_onmousedownEventHandler onmousedown;
+        event HTMLDocumentEvents_onmousemoveEventHandler onmousemove;
+        event HTMLDocumentEvents_onmouseupEventHandler onmouseup;
+        event HTMLDocumentEvents_onmouseoutEventHandler onmouseout;
+        event HTMLDocumentEvents_onmouseoverEventHandler onmouseover;
+        event HTMLDocumentEvents_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLDocumentEvents_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLDocumentEvents_onafterupdateEventHandler onafterupdate;
+        event HTMLDocumentEvents_onrowexitEventHandler onrowexit;
+        event HTMLDocumentEvents_onrowenterEventHandler onrowenter;
+        event HTMLDocumentEvents_ondragstartEventHandler ondragstart;
+        event HTMLDocumentEvents_onselectstartEventHandler onselectstart;
+        event HTMLDocumentEvents_onerrorupdateEventHandler onerrorupdate;
+    }
+    
+    internal sealed class HTMLDocumentEvents_EventProvider : ConnectionPointEventProvider<HTMLDocumentEvents_SinkHelper>, HTMLDocumentEvents_Event {
+        public HTMLDocumentEvents_EventProvider(object element) : 
+                base(element, typeof(HTMLDocumentEvents)) {
+        }
+        
+        protected override ref int Cookie(HTMLDocumentEvents_SinkHelper sink) {
+            return ref sink.m_dwCookie;
+        }
+        
+        public event HTMLDocumentEvents_onhelpEventHandler onhelp {
+            add { Add(new HTMLDocumentEvents_SinkHelper { m_onhelpDelegate = value }); }
+            remove { Remove(sink => sink.m_onhelpDelegate, value); }
+        }
+
+        public event HTMLDocumentEvents_onclickEventHandler onclick {
+            add { Add(new HTMLDocumentEvents_SinkHelper { m_onclickDelegate = value }); }
+            remove { Remove(sink => sink.m_onclickDelegate, value); }
+        }
+
+        public event HTMLDocumentEvents_ondblclickEventHandler ondblclick {
+            add { Add(new HTMLDocumentEvents_SinkHelper { m_ondblclickDelegate = value }); }
+            remove { Remove(sink => sink.m_ondblclickDelegate, value); }
+        }
+
+        public event HTMLDocumentEvents_onkeydownEventHandler onkeydown {
+            add { Add(new HTMLDocumentEvents_SinkHelper { m_onkeydownDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeydownDelegate, value); }
+        }
+
+        public event HTMLDocumentEvents_onkeyupEventHandler onkeyup {
+            add { Add(new HTMLDocumentEvents_SinkHelper { m_onkeyupDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeyupDelegate, value); }
+        }
+
+        public event HTMLDocumentEvents_onkeypressEventHandler onkeypress {
+            add { Add(new HTMLDocumentEvents_SinkHelper { m_onkeypressDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeypressDelegate, value); }
+        }
+
+        public event HTMLDocumentEvents_onmousedownEventHandler onmousedown {
+            add { Add(new HTMLDocumentEvents_SinkHelper { m_onmousedownDelegate = value }); }
+            remove { Remove(sink => sink.m_onmousedownDelegate, value); }
+        }
+
+        public event HTMLDocumentEvents_onmousemoveEventHandler onmousemove {
+            add { Add(new HTMLDocumentEvents_SinkHelper { m_onmousemoveDelegate = value }); }
+            remove { Remove(sink => sink.m_onmousemoveDelegate, value); }
+        }
+
+        public event HTMLDocumentEvents_onmouseupEventHandler onmouseup {
+            add { Add(new HTMLDocumentEvents_SinkHelper { m_onmouseupDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseupDelegate, value); }
+        }
+
+        public event HTMLDocumentEvents_onmouseoutEventHandler onmouseout {
+            add { Add(new HTMLDocumentEvents_SinkHelper { m_onmouseoutDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseoutDelegate, value); }
+        }
+
+        public event HTMLDocumentEvents_onmouseoverEventHandler onmouseover {
+            add { Add(new HTMLDocumentEvents_SinkHelper { m_onmouseoverDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseoverDelegate, value); }
+        }
+
+        public event HTMLDocumentEvents_onreadystatechangeEventHandler onreadystatechange {
+            add { Add(new HTMLDocumentEvents_SinkHelper { m_onreadystatechangeDelegate = value }); }
+            remove { Remove(sink => sink.m_onreadystatechangeDelegate, value); }
+        }
+
+        public event HTMLDocumentEvents_onbeforeupdateEventHandler onbeforeupdate {
+            add { Add(new HTMLDocumentEvents_SinkHelper { m_onbeforeupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onbeforeupdateDelegate, value); }
+        }
+
+        public event HTMLDocumentEvents_onafterupdateEventHandler onafterupdate {
+            add { Add(new HTMLDocumentEvents_SinkHelper { m_onafterupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onafterupdateDelegate, value); }
+        }
+
+        public event HTMLDocumentEvents_onrowexitEventHandler onrowexit {
+            add { Add(new HTMLDocumentEvents_SinkHelper { m_onrowexitDelegate = value }); }
+            remove { Remove(sink => sink.m_onrowexitDelegate, value); }
+        }
+
+        public event HTMLDocumentEvents_onrowenterEventHandler onrowenter {
+            add { Add(new HTMLDocumentEvents_SinkHelper { m_onrowenterDelegate = value }); }
+            remove { Remove(sink => sink.m_onrowenterDelegate, value); }
+        }
+
+        public event HTMLDocumentEvents_ondragstartEventHandler ondragstart {
+            add { Add(new HTMLDocumentEvents_SinkHelper { m_ondragstartDelegate = value }); }
+            remove { Remove(sink => sink.m_ondragstartDelegate, value); }
+        }
+
+        public event HTMLDocumentEvents_onselectstartEventHandler onselectstart {
+            add { Add(new HTMLDocumentEvents_SinkHelper { m_onselectstartDelegate = value }); }
+            remove { Remove(sink => sink.m_onselectstartDelegate, value); }
+        }
+
+        public event HTMLDocumentEvents_onerrorupdateEventHandler onerrorupdate {
+            add { Add(new HTMLDocumentEvents_SinkHelper { m_onerrorupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onerrorupdateDelegate, value); }
+        }
+    }
 }

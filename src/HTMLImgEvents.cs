@@ -247,4 +247,197 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         internal HTMLImgEvents_onerrorEventHandler m_onerrorDelegate;
         internal HTMLImgEvents_onabortEventHandler m_onabortDelegate;
     }
+    
+    /// <summary>
+    /// What a caller casts the host's element to; the runtime makes the provider that the
+    /// attribute names, handing it the element.
+    /// </summary>
+    [ComEventInterface(typeof(HTMLImgEvents), typeof(HTMLImgEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface HTMLImgEvents_Event {
+        event HTMLImgEvents_onhelpEventHandler onhelp;
+        event HTMLImgEvents_onclickEventHandler onclick;
+        event HTMLImgEvents_ondblclickEventHandler ondblclick;
+        event HTMLImgEvents_onkeypressEventHandler onkeypress;
+        event HTMLImgEvents_onkeydownEventHandler onkeydown;
+        event HTMLImgEvents_onkeyupEventHandler onkeyup;
+        event HTMLImgEvents_onmouseoutEventHandler onmouseout;
+        event HTMLImgEvents_onmouseoverEventHandler onmouseover;
+        event HTMLImgEvents_onmousemoveEventHandler onmousemove;
+        event HTMLImgEvents_onmousedownEventHandler onmousedown;
+        event HTMLImgEvents_onmouseupEventHandler onmouseup;
+        event HTMLImgEvents_onselectstartEventHandler onselectstart;
+        event HTMLImgEvents_onfilterchangeEventHandler onfilterchange;
+        event HTMLImgEvents_ondragstartEventHandler ondragstart;
+        event HTMLImgEvents_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLImgEvents_onafterupdateEventHandler onafterupdate;
+        event HTMLImgEvents_onerrorupdateEventHandler onerrorupdate;
+        event HTMLImgEvents_onrowexitEventHandler onrowexit;
+        event HTMLImgEvents_onrowenterEventHandler onrowenter;
+        event HTMLImgEvents_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLImgEvents_ondataavailableEventHandler ondataavailable;
+        event HTMLImgEvents_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLImgEvents_onfocusEventHandler onfocus;
+        event HTMLImgEvents_onblurEventHandler onblur;
+        event HTMLImgEvents_onresizeEventHandler onresize;
+        event HTMLImgEvents_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLImgEvents_onloadEventHandler onload;
+        event HTMLImgEvents_onerrorEventHandler onerror;
+        event HTMLImgEvents_onabortEventHandler onabort;
+    }
+    
+    internal sealed class HTMLImgEvents_EventProvider : ConnectionPointEventProvider<HTMLImgEvents_SinkHelper>, HTMLImgEvents_Event {
+        public HTMLImgEvents_EventProvider(object element) : 
+                base(element, typeof(HTMLImgEvents)) {
+        }
+        
+        protected override ref int Cookie(HTMLImgEvents_SinkHelper sink) {
+            return ref sink.m_dwCookie;
+        }
+        
+        public event HTMLImgEvents_onhelpEventHandler onhelp {
+            add { Add(new HTMLImgEvents_SinkHelper { m_onhelpDelegate = value }); }
+            remove { Remove(sink => sink.m_onhelpDelegate, value); }
+        }
+
+        public event HTMLImgEvents_onclickEventHandler onclick {
+            add { Add(new HTMLImgEvents_SinkHelper { m_onclickDelegate = value }); }
+            remove { Remove(sink => sink.m_onclickDelegate, value); }
+        }
+
+        public event HTMLImgEvents_ondblclickEventHandler ondblclick {
+            add { Add(new HTMLImgEvents_SinkHelper { m_ondblclickDelegate = value }); }
+            remove { Remove(sink => sink.m_ondblclickDelegate, value); }
+        }
+
+        public event HTMLImgEvents_onkeypressEventHandler onkeypress {
+            add { Add(new HTMLImgEvents_SinkHelper { m_onkeypressDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeypressDelegate, value); }
+        }
+
+        public event HTMLImgEvents_onkeydownEventHandler onkeydown {
+            add { Add(new HTMLImgEvents_SinkHelper { m_onkeydownDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeydownDelegate, value); }
+        }
+
+        public event HTMLImgEvents_onkeyupEventHandler onkeyup {
+            add { Add(new HTMLImgEvents_SinkHelper { m_onkeyupDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeyupDelegate, value); }
+        }
+
+        public event HTMLImgEvents_onmouseoutEventHandler onmouseout {
+            add { Add(new HTMLImgEvents_SinkHelper { m_onmouseoutDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseoutDelegate, value); }
+        }
+
+        public event HTMLImgEvents_onmouseoverEventHandler onmouseover {
+            add { Add(new HTMLImgEvents_SinkHelper { m_onmouseoverDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseoverDelegate, value); }
+        }
+
+        public event HTMLImgEvents_onmousemoveEventHandler onmousemove {
+            add { Add(new HTMLImgEvents_SinkHelper { m_onmousemoveDelegate = value }); }
+            remove { Remove(sink => sink.m_onmousemoveDelegate, value); }
+        }
+
+        public event HTMLImgEvents_onmousedownEventHandler onmousedown {
+            add { Add(new HTMLImgEvents_SinkHelper { m_onmousedownDelegate = value }); }
+            remove { Remove(sink => sink.m_onmousedownDelegate, value); }
+        }
+
+        public event HTMLImgEvents_onmouseupEventHandler onmouseup {
+            add { Add(new HTMLImgEvents_SinkHelper { m_onmouseupDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseupDelegate, value); }
+        }
+
+        public event HTMLImgEvents_onselectstartEventHandler onselectstart {
+            add { Add(new HTMLImgEvents_SinkHelper { m_onselectstartDelegate = value }); }
+            remove { Remove(sink => sink.m_onselectstartDelegate, value); }
+        }
+
+        public event HTMLImgEvents_onfilterchangeEventHandler onfilterchange {
+            add { Add(new HTMLImgEvents_SinkHelper { m_onfilterchangeDelegate = value }); }
+            remove { Remove(sink => sink.m_onfilterchangeDelegate, value); }
+        }
+
+        public event HTMLImgEvents_ondragstartEventHandler ondragstart {
+            add { Add(new HTMLImgEvents_SinkHelper { m_ondragstartDelegate = value }); }
+            remove { Remove(sink => sink.m_ondragstartDelegate, value); }
+        }
+
+        public event HTMLImgEvents_onbeforeupdateEventHandler onbeforeupdate {
+            add { Add(new HTMLImgEvents_SinkHelper { m_onbeforeupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onbeforeupdateDelegate, value); }
+        }
+
+        public event HTMLImgEvents_onafterupdateEventHandler onafterupdate {
+            add { Add(new HTMLImgEvents_SinkHelper { m_onafterupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onafterupdateDelegate, value); }
+        }
+
+        public event HTMLImgEvents_onerrorupdateEventHandler onerrorupdate {
+            add { Add(new HTMLImgEvents_SinkHelper { m_onerrorupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onerrorupdateDelegate, value); }
+        }
+
+        public event HTMLImgEvents_onrowexitEventHandler onrowexit {
+            add { Add(new HTMLImgEvents_SinkHelper { m_onrowexitDelegate = value }); }
+            remove { Remove(sink => sink.m_onrowexitDelegate, value); }
+        }
+
+        public event HTMLImgEvents_onrowenterEventHandler onrowenter {
+            add { Add(new HTMLImgEvents_SinkHelper { m_onrowenterDelegate = value }); }
+            remove { Remove(sink => sink.m_onrowenterDelegate, value); }
+        }
+
+        public event HTMLImgEvents_ondatasetchangedEventHandler ondatasetchanged {
+            add { Add(new HTMLImgEvents_SinkHelper { m_ondatasetchangedDelegate = value }); }
+            remove { Remove(sink => sink.m_ondatasetchangedDelegate, value); }
+        }
+
+        public event HTMLImgEvents_ondataavailableEventHandler ondataavailable {
+            add { Add(new HTMLImgEvents_SinkHelper { m_ondataavailableDelegate = value }); }
+            remove { Remove(sink => sink.m_ondataavailableDelegate, value); }
+        }
+
+        public event HTMLImgEvents_ondatasetcompleteEventHandler ondatasetcomplete {
+            add { Add(new HTMLImgEvents_SinkHelper { m_ondatasetcompleteDelegate = value }); }
+            remove { Remove(sink => sink.m_ondatasetcompleteDelegate, value); }
+        }
+
+        public event HTMLImgEvents_onfocusEventHandler onfocus {
+            add { Add(new HTMLImgEvents_SinkHelper { m_onfocusDelegate = value }); }
+            remove { Remove(sink => sink.m_onfocusDelegate, value); }
+        }
+
+        public event HTMLImgEvents_onblurEventHandler onblur {
+            add { Add(new HTMLImgEvents_SinkHelper { m_onblurDelegate = value }); }
+            remove { Remove(sink => sink.m_onblurDelegate, value); }
+        }
+
+        public event HTMLImgEvents_onresizeEventHandler onresize {
+            add { Add(new HTMLImgEvents_SinkHelper { m_onresizeDelegate = value }); }
+            remove { Remove(sink => sink.m_onresizeDelegate, value); }
+        }
+
+        public event HTMLImgEvents_onreadystatechangeEventHandler onreadystatechange {
+            add { Add(new HTMLImgEvents_SinkHelper { m_onreadystatechangeDelegate = value }); }
+            remove { Remove(sink => sink.m_onreadystatechangeDelegate, value); }
+        }
+
+        public event HTMLImgEvents_onloadEventHandler onload {
+            add { Add(new HTMLImgEvents_SinkHelper { m_onloadDelegate = value }); }
+            remove { Remove(sink => sink.m_onloadDelegate, value); }
+        }
+
+        public event HTMLImgEvents_onerrorEventHandler onerror {
+            add { Add(new HTMLImgEvents_SinkHelper { m_onerrorDelegate = value }); }
+            remove { Remove(sink => sink.m_onerrorDelegate, value); }
+        }
+
+        public event HTMLImgEvents_onabortEventHandler onabort {
+            add { Add(new HTMLImgEvents_SinkHelper { m_onabortDelegate = value }); }
+            remove { Remove(sink => sink.m_onabortDelegate, value); }
+        }
+    }
 }

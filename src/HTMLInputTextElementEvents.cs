@@ -231,4 +231,185 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         internal HTMLInputTextElementEvents_onselectEventHandler m_onselectDelegate;
         internal HTMLInputTextElementEvents_onselectstartEventHandler m_onselectstartDelegate;
     }
+    
+    /// <summary>
+    /// What a caller casts the host's element to; the runtime makes the provider that the
+    /// attribute names, handing it the element.
+    /// </summary>
+    [ComEventInterface(typeof(HTMLInputTextElementEvents), typeof(HTMLInputTextElementEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface HTMLInputTextElementEvents_Event {
+        event HTMLInputTextElementEvents_ondataavailableEventHandler ondataavailable;
+        event HTMLInputTextElementEvents_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLInputTextElementEvents_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLInputTextElementEvents_ondblclickEventHandler ondblclick;
+        event HTMLInputTextElementEvents_ondragstartEventHandler ondragstart;
+        event HTMLInputTextElementEvents_onafterupdateEventHandler onafterupdate;
+        event HTMLInputTextElementEvents_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLInputTextElementEvents_onblurEventHandler onblur;
+        event HTMLInputTextElementEvents_onchangeEventHandler onchange;
+        event HTMLInputTextElementEvents_onclickEventHandler onclick;
+        event HTMLInputTextElementEvents_onerrorupdateEventHandler onerrorupdate;
+        event HTMLInputTextElementEvents_onfilterchangeEventHandler onfilterchange;
+        event HTMLInputTextElementEvents_onfocusEventHandler onfocus;
+        event HTMLInputTextElementEvents_onhelpEventHandler onhelp;
+        event HTMLInputTextElementEvents_onkeydownEventHandler onkeydown;
+        event HTMLInputTextElementEvents_onkeypressEventHandler onkeypress;
+        event HTMLInputTextElementEvents_onkeyupEventHandler onkeyup;
+        event HTMLInputTextElementEvents_onmousedownEventHandler onmousedown;
+        event HTMLInputTextElementEvents_onmousemoveEventHandler onmousemove;
+        event HTMLInputTextElementEvents_onmouseoutEventHandler onmouseout;
+        event HTMLInputTextElementEvents_onmouseoverEventHandler onmouseover;
+        event HTMLInputTextElementEvents_onmouseupEventHandler onmouseup;
+        event HTMLInputTextElementEvents_onresizeEventHandler onresize;
+        event HTMLInputTextElementEvents_onrowenterEventHandler onrowenter;
+        event HTMLInputTextElementEvents_onrowexitEventHandler onrowexit;
+        event HTMLInputTextElementEvents_onselectEventHandler onselect;
+        event HTMLInputTextElementEvents_onselectstartEventHandler onselectstart;
+    }
+    
+    internal sealed class HTMLInputTextElementEvents_EventProvider : ConnectionPointEventProvider<HTMLInputTextElementEvents_SinkHelper>, HTMLInputTextElementEvents_Event {
+        public HTMLInputTextElementEvents_EventProvider(object element) : 
+                base(element, typeof(HTMLInputTextElementEvents)) {
+        }
+        
+        protected override ref int Cookie(HTMLInputTextElementEvents_SinkHelper sink) {
+            return ref sink.m_dwCookie;
+        }
+        
+        public event HTMLInputTextElementEvents_ondataavailableEventHandler ondataavailable {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_ondataavailableDelegate = value }); }
+            remove { Remove(sink => sink.m_ondataavailableDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_ondatasetchangedEventHandler ondatasetchanged {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_ondatasetchangedDelegate = value }); }
+            remove { Remove(sink => sink.m_ondatasetchangedDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_ondatasetcompleteEventHandler ondatasetcomplete {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_ondatasetcompleteDelegate = value }); }
+            remove { Remove(sink => sink.m_ondatasetcompleteDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_ondblclickEventHandler ondblclick {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_ondblclickDelegate = value }); }
+            remove { Remove(sink => sink.m_ondblclickDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_ondragstartEventHandler ondragstart {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_ondragstartDelegate = value }); }
+            remove { Remove(sink => sink.m_ondragstartDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_onafterupdateEventHandler onafterupdate {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_onafterupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onafterupdateDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_onbeforeupdateEventHandler onbeforeupdate {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_onbeforeupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onbeforeupdateDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_onblurEventHandler onblur {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_onblurDelegate = value }); }
+            remove { Remove(sink => sink.m_onblurDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_onchangeEventHandler onchange {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_onchangeDelegate = value }); }
+            remove { Remove(sink => sink.m_onchangeDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_onclickEventHandler onclick {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_onclickDelegate = value }); }
+            remove { Remove(sink => sink.m_onclickDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_onerrorupdateEventHandler onerrorupdate {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_onerrorupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onerrorupdateDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_onfilterchangeEventHandler onfilterchange {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_onfilterchangeDelegate = value }); }
+            remove { Remove(sink => sink.m_onfilterchangeDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_onfocusEventHandler onfocus {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_onfocusDelegate = value }); }
+            remove { Remove(sink => sink.m_onfocusDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_onhelpEventHandler onhelp {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_onhelpDelegate = value }); }
+            remove { Remove(sink => sink.m_onhelpDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_onkeydownEventHandler onkeydown {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_onkeydownDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeydownDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_onkeypressEventHandler onkeypress {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_onkeypressDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeypressDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_onkeyupEventHandler onkeyup {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_onkeyupDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeyupDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_onmousedownEventHandler onmousedown {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_onmousedownDelegate = value }); }
+            remove { Remove(sink => sink.m_onmousedownDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_onmousemoveEventHandler onmousemove {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_onmousemoveDelegate = value }); }
+            remove { Remove(sink => sink.m_onmousemoveDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_onmouseoutEventHandler onmouseout {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_onmouseoutDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseoutDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_onmouseoverEventHandler onmouseover {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_onmouseoverDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseoverDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_onmouseupEventHandler onmouseup {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_onmouseupDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseupDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_onresizeEventHandler onresize {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_onresizeDelegate = value }); }
+            remove { Remove(sink => sink.m_onresizeDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_onrowenterEventHandler onrowenter {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_onrowenterDelegate = value }); }
+            remove { Remove(sink => sink.m_onrowenterDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_onrowexitEventHandler onrowexit {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_onrowexitDelegate = value }); }
+            remove { Remove(sink => sink.m_onrowexitDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_onselectEventHandler onselect {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_onselectDelegate = value }); }
+            remove { Remove(sink => sink.m_onselectDelegate, value); }
+        }
+
+        public event HTMLInputTextElementEvents_onselectstartEventHandler onselectstart {
+            add { Add(new HTMLInputTextElementEvents_SinkHelper { m_onselectstartDelegate = value }); }
+            remove { Remove(sink => sink.m_onselectstartDelegate, value); }
+        }
+    }
 }

@@ -191,4 +191,155 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         internal HTMLLabelEvents_ondataavailableEventHandler m_ondataavailableDelegate;
         internal HTMLLabelEvents_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
     }
+    
+    /// <summary>
+    /// What a caller casts the host's element to; the runtime makes the provider that the
+    /// attribute names, handing it the element.
+    /// </summary>
+    [ComEventInterface(typeof(HTMLLabelEvents), typeof(HTMLLabelEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface HTMLLabelEvents_Event {
+        event HTMLLabelEvents_onhelpEventHandler onhelp;
+        event HTMLLabelEvents_onclickEventHandler onclick;
+        event HTMLLabelEvents_ondblclickEventHandler ondblclick;
+        event HTMLLabelEvents_onkeypressEventHandler onkeypress;
+        event HTMLLabelEvents_onkeydownEventHandler onkeydown;
+        event HTMLLabelEvents_onkeyupEventHandler onkeyup;
+        event HTMLLabelEvents_onmouseoutEventHandler onmouseout;
+        event HTMLLabelEvents_onmouseoverEventHandler onmouseover;
+        event HTMLLabelEvents_onmousemoveEventHandler onmousemove;
+        event HTMLLabelEvents_onmousedownEventHandler onmousedown;
+        event HTMLLabelEvents_onmouseupEventHandler onmouseup;
+        event HTMLLabelEvents_onselectstartEventHandler onselectstart;
+        event HTMLLabelEvents_onfilterchangeEventHandler onfilterchange;
+        event HTMLLabelEvents_ondragstartEventHandler ondragstart;
+        event HTMLLabelEvents_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLLabelEvents_onafterupdateEventHandler onafterupdate;
+        event HTMLLabelEvents_onerrorupdateEventHandler onerrorupdate;
+        event HTMLLabelEvents_onrowexitEventHandler onrowexit;
+        event HTMLLabelEvents_onrowenterEventHandler onrowenter;
+        event HTMLLabelEvents_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLLabelEvents_ondataavailableEventHandler ondataavailable;
+        event HTMLLabelEvents_ondatasetcompleteEventHandler ondatasetcomplete;
+    }
+    
+    internal sealed class HTMLLabelEvents_EventProvider : ConnectionPointEventProvider<HTMLLabelEvents_SinkHelper>, HTMLLabelEvents_Event {
+        public HTMLLabelEvents_EventProvider(object element) : 
+                base(element, typeof(HTMLLabelEvents)) {
+        }
+        
+        protected override ref int Cookie(HTMLLabelEvents_SinkHelper sink) {
+            return ref sink.m_dwCookie;
+        }
+        
+        public event HTMLLabelEvents_onhelpEventHandler onhelp {
+            add { Add(new HTMLLabelEvents_SinkHelper { m_onhelpDelegate = value }); }
+            remove { Remove(sink => sink.m_onhelpDelegate, value); }
+        }
+
+        public event HTMLLabelEvents_onclickEventHandler onclick {
+            add { Add(new HTMLLabelEvents_SinkHelper { m_onclickDelegate = value }); }
+            remove { Remove(sink => sink.m_onclickDelegate, value); }
+        }
+
+        public event HTMLLabelEvents_ondblclickEventHandler ondblclick {
+            add { Add(new HTMLLabelEvents_SinkHelper { m_ondblclickDelegate = value }); }
+            remove { Remove(sink => sink.m_ondblclickDelegate, value); }
+        }
+
+        public event HTMLLabelEvents_onkeypressEventHandler onkeypress {
+            add { Add(new HTMLLabelEvents_SinkHelper { m_onkeypressDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeypressDelegate, value); }
+        }
+
+        public event HTMLLabelEvents_onkeydownEventHandler onkeydown {
+            add { Add(new HTMLLabelEvents_SinkHelper { m_onkeydownDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeydownDelegate, value); }
+        }
+
+        public event HTMLLabelEvents_onkeyupEventHandler onkeyup {
+            add { Add(new HTMLLabelEvents_SinkHelper { m_onkeyupDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeyupDelegate, value); }
+        }
+
+        public event HTMLLabelEvents_onmouseoutEventHandler onmouseout {
+            add { Add(new HTMLLabelEvents_SinkHelper { m_onmouseoutDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseoutDelegate, value); }
+        }
+
+        public event HTMLLabelEvents_onmouseoverEventHandler onmouseover {
+            add { Add(new HTMLLabelEvents_SinkHelper { m_onmouseoverDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseoverDelegate, value); }
+        }
+
+        public event HTMLLabelEvents_onmousemoveEventHandler onmousemove {
+            add { Add(new HTMLLabelEvents_SinkHelper { m_onmousemoveDelegate = value }); }
+            remove { Remove(sink => sink.m_onmousemoveDelegate, value); }
+        }
+
+        public event HTMLLabelEvents_onmousedownEventHandler onmousedown {
+            add { Add(new HTMLLabelEvents_SinkHelper { m_onmousedownDelegate = value }); }
+            remove { Remove(sink => sink.m_onmousedownDelegate, value); }
+        }
+
+        public event HTMLLabelEvents_onmouseupEventHandler onmouseup {
+            add { Add(new HTMLLabelEvents_SinkHelper { m_onmouseupDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseupDelegate, value); }
+        }
+
+        public event HTMLLabelEvents_onselectstartEventHandler onselectstart {
+            add { Add(new HTMLLabelEvents_SinkHelper { m_onselectstartDelegate = value }); }
+            remove { Remove(sink => sink.m_onselectstartDelegate, value); }
+        }
+
+        public event HTMLLabelEvents_onfilterchangeEventHandler onfilterchange {
+            add { Add(new HTMLLabelEvents_SinkHelper { m_onfilterchangeDelegate = value }); }
+            remove { Remove(sink => sink.m_onfilterchangeDelegate, value); }
+        }
+
+        public event HTMLLabelEvents_ondragstartEventHandler ondragstart {
+            add { Add(new HTMLLabelEvents_SinkHelper { m_ondragstartDelegate = value }); }
+            remove { Remove(sink => sink.m_ondragstartDelegate, value); }
+        }
+
+        public event HTMLLabelEvents_onbeforeupdateEventHandler onbeforeupdate {
+            add { Add(new HTMLLabelEvents_SinkHelper { m_onbeforeupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onbeforeupdateDelegate, value); }
+        }
+
+        public event HTMLLabelEvents_onafterupdateEventHandler onafterupdate {
+            add { Add(new HTMLLabelEvents_SinkHelper { m_onafterupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onafterupdateDelegate, value); }
+        }
+
+        public event HTMLLabelEvents_onerrorupdateEventHandler onerrorupdate {
+            add { Add(new HTMLLabelEvents_SinkHelper { m_onerrorupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onerrorupdateDelegate, value); }
+        }
+
+        public event HTMLLabelEvents_onrowexitEventHandler onrowexit {
+            add { Add(new HTMLLabelEvents_SinkHelper { m_onrowexitDelegate = value }); }
+            remove { Remove(sink => sink.m_onrowexitDelegate, value); }
+        }
+
+        public event HTMLLabelEvents_onrowenterEventHandler onrowenter {
+            add { Add(new HTMLLabelEvents_SinkHelper { m_onrowenterDelegate = value }); }
+            remove { Remove(sink => sink.m_onrowenterDelegate, value); }
+        }
+
+        public event HTMLLabelEvents_ondatasetchangedEventHandler ondatasetchanged {
+            add { Add(new HTMLLabelEvents_SinkHelper { m_ondatasetchangedDelegate = value }); }
+            remove { Remove(sink => sink.m_ondatasetchangedDelegate, value); }
+        }
+
+        public event HTMLLabelEvents_ondataavailableEventHandler ondataavailable {
+            add { Add(new HTMLLabelEvents_SinkHelper { m_ondataavailableDelegate = value }); }
+            remove { Remove(sink => sink.m_ondataavailableDelegate, value); }
+        }
+
+        public event HTMLLabelEvents_ondatasetcompleteEventHandler ondatasetcomplete {
+            add { Add(new HTMLLabelEvents_SinkHelper { m_ondatasetcompleteDelegate = value }); }
+            remove { Remove(sink => sink.m_ondatasetcompleteDelegate, value); }
+        }
+    }
 }

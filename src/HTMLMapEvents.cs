@@ -191,4 +191,155 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         internal HTMLMapEvents_ondataavailableEventHandler m_ondataavailableDelegate;
         internal HTMLMapEvents_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
     }
+    
+    /// <summary>
+    /// What a caller casts the host's element to; the runtime makes the provider that the
+    /// attribute names, handing it the element.
+    /// </summary>
+    [ComEventInterface(typeof(HTMLMapEvents), typeof(HTMLMapEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface HTMLMapEvents_Event {
+        event HTMLMapEvents_onhelpEventHandler onhelp;
+        event HTMLMapEvents_onclickEventHandler onclick;
+        event HTMLMapEvents_ondblclickEventHandler ondblclick;
+        event HTMLMapEvents_onkeypressEventHandler onkeypress;
+        event HTMLMapEvents_onkeydownEventHandler onkeydown;
+        event HTMLMapEvents_onkeyupEventHandler onkeyup;
+        event HTMLMapEvents_onmouseoutEventHandler onmouseout;
+        event HTMLMapEvents_onmouseoverEventHandler onmouseover;
+        event HTMLMapEvents_onmousemoveEventHandler onmousemove;
+        event HTMLMapEvents_onmousedownEventHandler onmousedown;
+        event HTMLMapEvents_onmouseupEventHandler onmouseup;
+        event HTMLMapEvents_onselectstartEventHandler onselectstart;
+        event HTMLMapEvents_onfilterchangeEventHandler onfilterchange;
+        event HTMLMapEvents_ondragstartEventHandler ondragstart;
+        event HTMLMapEvents_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLMapEvents_onafterupdateEventHandler onafterupdate;
+        event HTMLMapEvents_onerrorupdateEventHandler onerrorupdate;
+        event HTMLMapEvents_onrowexitEventHandler onrowexit;
+        event HTMLMapEvents_onrowenterEventHandler onrowenter;
+        event HTMLMapEvents_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLMapEvents_ondataavailableEventHandler ondataavailable;
+        event HTMLMapEvents_ondatasetcompleteEventHandler ondatasetcomplete;
+    }
+    
+    internal sealed class HTMLMapEvents_EventProvider : ConnectionPointEventProvider<HTMLMapEvents_SinkHelper>, HTMLMapEvents_Event {
+        public HTMLMapEvents_EventProvider(object element) : 
+                base(element, typeof(HTMLMapEvents)) {
+        }
+        
+        protected override ref int Cookie(HTMLMapEvents_SinkHelper sink) {
+            return ref sink.m_dwCookie;
+        }
+        
+        public event HTMLMapEvents_onhelpEventHandler onhelp {
+            add { Add(new HTMLMapEvents_SinkHelper { m_onhelpDelegate = value }); }
+            remove { Remove(sink => sink.m_onhelpDelegate, value); }
+        }
+
+        public event HTMLMapEvents_onclickEventHandler onclick {
+            add { Add(new HTMLMapEvents_SinkHelper { m_onclickDelegate = value }); }
+            remove { Remove(sink => sink.m_onclickDelegate, value); }
+        }
+
+        public event HTMLMapEvents_ondblclickEventHandler ondblclick {
+            add { Add(new HTMLMapEvents_SinkHelper { m_ondblclickDelegate = value }); }
+            remove { Remove(sink => sink.m_ondblclickDelegate, value); }
+        }
+
+        public event HTMLMapEvents_onkeypressEventHandler onkeypress {
+            add { Add(new HTMLMapEvents_SinkHelper { m_onkeypressDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeypressDelegate, value); }
+        }
+
+        public event HTMLMapEvents_onkeydownEventHandler onkeydown {
+            add { Add(new HTMLMapEvents_SinkHelper { m_onkeydownDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeydownDelegate, value); }
+        }
+
+        public event HTMLMapEvents_onkeyupEventHandler onkeyup {
+            add { Add(new HTMLMapEvents_SinkHelper { m_onkeyupDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeyupDelegate, value); }
+        }
+
+        public event HTMLMapEvents_onmouseoutEventHandler onmouseout {
+            add { Add(new HTMLMapEvents_SinkHelper { m_onmouseoutDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseoutDelegate, value); }
+        }
+
+        public event HTMLMapEvents_onmouseoverEventHandler onmouseover {
+            add { Add(new HTMLMapEvents_SinkHelper { m_onmouseoverDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseoverDelegate, value); }
+        }
+
+        public event HTMLMapEvents_onmousemoveEventHandler onmousemove {
+            add { Add(new HTMLMapEvents_SinkHelper { m_onmousemoveDelegate = value }); }
+            remove { Remove(sink => sink.m_onmousemoveDelegate, value); }
+        }
+
+        public event HTMLMapEvents_onmousedownEventHandler onmousedown {
+            add { Add(new HTMLMapEvents_SinkHelper { m_onmousedownDelegate = value }); }
+            remove { Remove(sink => sink.m_onmousedownDelegate, value); }
+        }
+
+        public event HTMLMapEvents_onmouseupEventHandler onmouseup {
+            add { Add(new HTMLMapEvents_SinkHelper { m_onmouseupDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseupDelegate, value); }
+        }
+
+        public event HTMLMapEvents_onselectstartEventHandler onselectstart {
+            add { Add(new HTMLMapEvents_SinkHelper { m_onselectstartDelegate = value }); }
+            remove { Remove(sink => sink.m_onselectstartDelegate, value); }
+        }
+
+        public event HTMLMapEvents_onfilterchangeEventHandler onfilterchange {
+            add { Add(new HTMLMapEvents_SinkHelper { m_onfilterchangeDelegate = value }); }
+            remove { Remove(sink => sink.m_onfilterchangeDelegate, value); }
+        }
+
+        public event HTMLMapEvents_ondragstartEventHandler ondragstart {
+            add { Add(new HTMLMapEvents_SinkHelper { m_ondragstartDelegate = value }); }
+            remove { Remove(sink => sink.m_ondragstartDelegate, value); }
+        }
+
+        public event HTMLMapEvents_onbeforeupdateEventHandler onbeforeupdate {
+            add { Add(new HTMLMapEvents_SinkHelper { m_onbeforeupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onbeforeupdateDelegate, value); }
+        }
+
+        public event HTMLMapEvents_onafterupdateEventHandler onafterupdate {
+            add { Add(new HTMLMapEvents_SinkHelper { m_onafterupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onafterupdateDelegate, value); }
+        }
+
+        public event HTMLMapEvents_onerrorupdateEventHandler onerrorupdate {
+            add { Add(new HTMLMapEvents_SinkHelper { m_onerrorupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onerrorupdateDelegate, value); }
+        }
+
+        public event HTMLMapEvents_onrowexitEventHandler onrowexit {
+            add { Add(new HTMLMapEvents_SinkHelper { m_onrowexitDelegate = value }); }
+            remove { Remove(sink => sink.m_onrowexitDelegate, value); }
+        }
+
+        public event HTMLMapEvents_onrowenterEventHandler onrowenter {
+            add { Add(new HTMLMapEvents_SinkHelper { m_onrowenterDelegate = value }); }
+            remove { Remove(sink => sink.m_onrowenterDelegate, value); }
+        }
+
+        public event HTMLMapEvents_ondatasetchangedEventHandler ondatasetchanged {
+            add { Add(new HTMLMapEvents_SinkHelper { m_ondatasetchangedDelegate = value }); }
+            remove { Remove(sink => sink.m_ondatasetchangedDelegate, value); }
+        }
+
+        public event HTMLMapEvents_ondataavailableEventHandler ondataavailable {
+            add { Add(new HTMLMapEvents_SinkHelper { m_ondataavailableDelegate = value }); }
+            remove { Remove(sink => sink.m_ondataavailableDelegate, value); }
+        }
+
+        public event HTMLMapEvents_ondatasetcompleteEventHandler ondatasetcomplete {
+            add { Add(new HTMLMapEvents_SinkHelper { m_ondatasetcompleteDelegate = value }); }
+            remove { Remove(sink => sink.m_ondatasetcompleteDelegate, value); }
+        }
+    }
 }

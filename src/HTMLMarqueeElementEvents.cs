@@ -263,4 +263,209 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         internal HTMLMarqueeElementEvents_onfinishEventHandler m_onfinishDelegate;
         internal HTMLMarqueeElementEvents_onstartEventHandler m_onstartDelegate;
     }
+    
+    /// <summary>
+    /// What a caller casts the host's element to; the runtime makes the provider that the
+    /// attribute names, handing it the element.
+    /// </summary>
+    [ComEventInterface(typeof(HTMLMarqueeElementEvents), typeof(HTMLMarqueeElementEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface HTMLMarqueeElementEvents_Event {
+        event HTMLMarqueeElementEvents_onhelpEventHandler onhelp;
+        event HTMLMarqueeElementEvents_onclickEventHandler onclick;
+        event HTMLMarqueeElementEvents_ondblclickEventHandler ondblclick;
+        event HTMLMarqueeElementEvents_onkeypressEventHandler onkeypress;
+        event HTMLMarqueeElementEvents_onkeydownEventHandler onkeydown;
+        event HTMLMarqueeElementEvents_onkeyupEventHandler onkeyup;
+        event HTMLMarqueeElementEvents_onmouseoutEventHandler onmouseout;
+        event HTMLMarqueeElementEvents_onmouseoverEventHandler onmouseover;
+        event HTMLMarqueeElementEvents_onmousemoveEventHandler onmousemove;
+        event HTMLMarqueeElementEvents_onmousedownEventHandler onmousedown;
+        event HTMLMarqueeElementEvents_onmouseupEventHandler onmouseup;
+        event HTMLMarqueeElementEvents_onselectstartEventHandler onselectstart;
+        event HTMLMarqueeElementEvents_onfilterchangeEventHandler onfilterchange;
+        event HTMLMarqueeElementEvents_ondragstartEventHandler ondragstart;
+        event HTMLMarqueeElementEvents_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLMarqueeElementEvents_onafterupdateEventHandler onafterupdate;
+        event HTMLMarqueeElementEvents_onerrorupdateEventHandler onerrorupdate;
+        event HTMLMarqueeElementEvents_onrowexitEventHandler onrowexit;
+        event HTMLMarqueeElementEvents_onrowenterEventHandler onrowenter;
+        event HTMLMarqueeElementEvents_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLMarqueeElementEvents_ondataavailableEventHandler ondataavailable;
+        event HTMLMarqueeElementEvents_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLMarqueeElementEvents_onfocusEventHandler onfocus;
+        event HTMLMarqueeElementEvents_onblurEventHandler onblur;
+        event HTMLMarqueeElementEvents_onresizeEventHandler onresize;
+        event HTMLMarqueeElementEvents_onchangeEventHandler onchange;
+        event HTMLMarqueeElementEvents_onscrollEventHandler onscroll;
+        event HTMLMarqueeElementEvents_onselectEventHandler onselect;
+        event HTMLMarqueeElementEvents_onbounceEventHandler onbounce;
+        event HTMLMarqueeElementEvents_onfinishEventHandler onfinish;
+        event HTMLMarqueeElementEvents_onstartEventHandler onstart;
+    }
+    
+    internal sealed class HTMLMarqueeElementEvents_EventProvider : ConnectionPointEventProvider<HTMLMarqueeElementEvents_SinkHelper>, HTMLMarqueeElementEvents_Event {
+        public HTMLMarqueeElementEvents_EventProvider(object element) : 
+                base(element, typeof(HTMLMarqueeElementEvents)) {
+        }
+        
+        protected override ref int Cookie(HTMLMarqueeElementEvents_SinkHelper sink) {
+            return ref sink.m_dwCookie;
+        }
+        
+        public event HTMLMarqueeElementEvents_onhelpEventHandler onhelp {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onhelpDelegate = value }); }
+            remove { Remove(sink => sink.m_onhelpDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onclickEventHandler onclick {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onclickDelegate = value }); }
+            remove { Remove(sink => sink.m_onclickDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_ondblclickEventHandler ondblclick {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_ondblclickDelegate = value }); }
+            remove { Remove(sink => sink.m_ondblclickDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onkeypressEventHandler onkeypress {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onkeypressDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeypressDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onkeydownEventHandler onkeydown {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onkeydownDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeydownDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onkeyupEventHandler onkeyup {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onkeyupDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeyupDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onmouseoutEventHandler onmouseout {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onmouseoutDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseoutDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onmouseoverEventHandler onmouseover {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onmouseoverDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseoverDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onmousemoveEventHandler onmousemove {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onmousemoveDelegate = value }); }
+            remove { Remove(sink => sink.m_onmousemoveDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onmousedownEventHandler onmousedown {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onmousedownDelegate = value }); }
+            remove { Remove(sink => sink.m_onmousedownDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onmouseupEventHandler onmouseup {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onmouseupDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseupDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onselectstartEventHandler onselectstart {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onselectstartDelegate = value }); }
+            remove { Remove(sink => sink.m_onselectstartDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onfilterchangeEventHandler onfilterchange {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onfilterchangeDelegate = value }); }
+            remove { Remove(sink => sink.m_onfilterchangeDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_ondragstartEventHandler ondragstart {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_ondragstartDelegate = value }); }
+            remove { Remove(sink => sink.m_ondragstartDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onbeforeupdateEventHandler onbeforeupdate {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onbeforeupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onbeforeupdateDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onafterupdateEventHandler onafterupdate {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onafterupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onafterupdateDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onerrorupdateEventHandler onerrorupdate {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onerrorupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onerrorupdateDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onrowexitEventHandler onrowexit {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onrowexitDelegate = value }); }
+            remove { Remove(sink => sink.m_onrowexitDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onrowenterEventHandler onrowenter {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onrowenterDelegate = value }); }
+            remove { Remove(sink => sink.m_onrowenterDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_ondatasetchangedEventHandler ondatasetchanged {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_ondatasetchangedDelegate = value }); }
+            remove { Remove(sink => sink.m_ondatasetchangedDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_ondataavailableEventHandler ondataavailable {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_ondataavailableDelegate = value }); }
+            remove { Remove(sink => sink.m_ondataavailableDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_ondatasetcompleteEventHandler ondatasetcomplete {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_ondatasetcompleteDelegate = value }); }
+            remove { Remove(sink => sink.m_ondatasetcompleteDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onfocusEventHandler onfocus {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onfocusDelegate = value }); }
+            remove { Remove(sink => sink.m_onfocusDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onblurEventHandler onblur {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onblurDelegate = value }); }
+            remove { Remove(sink => sink.m_onblurDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onresizeEventHandler onresize {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onresizeDelegate = value }); }
+            remove { Remove(sink => sink.m_onresizeDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onchangeEventHandler onchange {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onchangeDelegate = value }); }
+            remove { Remove(sink => sink.m_onchangeDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onscrollEventHandler onscroll {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onscrollDelegate = value }); }
+            remove { Remove(sink => sink.m_onscrollDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onselectEventHandler onselect {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onselectDelegate = value }); }
+            remove { Remove(sink => sink.m_onselectDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onbounceEventHandler onbounce {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onbounceDelegate = value }); }
+            remove { Remove(sink => sink.m_onbounceDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onfinishEventHandler onfinish {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onfinishDelegate = value }); }
+            remove { Remove(sink => sink.m_onfinishDelegate, value); }
+        }
+
+        public event HTMLMarqueeElementEvents_onstartEventHandler onstart {
+            add { Add(new HTMLMarqueeElementEvents_SinkHelper { m_onstartDelegate = value }); }
+            remove { Remove(sink => sink.m_onstartDelegate, value); }
+        }
+    }
 }

@@ -223,4 +223,179 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         internal HTMLSelectElementEvents_onresizeEventHandler m_onresizeDelegate;
         internal HTMLSelectElementEvents_onchangeEventHandler m_onchangeDelegate;
     }
+    
+    /// <summary>
+    /// What a caller casts the host's element to; the runtime makes the provider that the
+    /// attribute names, handing it the element.
+    /// </summary>
+    [ComEventInterface(typeof(HTMLSelectElementEvents), typeof(HTMLSelectElementEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface HTMLSelectElementEvents_Event {
+        event HTMLSelectElementEvents_onhelpEventHandler onhelp;
+        event HTMLSelectElementEvents_onclickEventHandler onclick;
+        event HTMLSelectElementEvents_ondblclickEventHandler ondblclick;
+        event HTMLSelectElementEvents_onkeypressEventHandler onkeypress;
+        event HTMLSelectElementEvents_onkeydownEventHandler onkeydown;
+        event HTMLSelectElementEvents_onkeyupEventHandler onkeyup;
+        event HTMLSelectElementEvents_onmouseoutEventHandler onmouseout;
+        event HTMLSelectElementEvents_onmouseoverEventHandler onmouseover;
+        event HTMLSelectElementEvents_onmousemoveEventHandler onmousemove;
+        event HTMLSelectElementEvents_onmousedownEventHandler onmousedown;
+        event HTMLSelectElementEvents_onmouseupEventHandler onmouseup;
+        event HTMLSelectElementEvents_onselectstartEventHandler onselectstart;
+        event HTMLSelectElementEvents_onfilterchangeEventHandler onfilterchange;
+        event HTMLSelectElementEvents_ondragstartEventHandler ondragstart;
+        event HTMLSelectElementEvents_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLSelectElementEvents_onafterupdateEventHandler onafterupdate;
+        event HTMLSelectElementEvents_onerrorupdateEventHandler onerrorupdate;
+        event HTMLSelectElementEvents_onrowexitEventHandler onrowexit;
+        event HTMLSelectElementEvents_onrowenterEventHandler onrowenter;
+        event HTMLSelectElementEvents_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLSelectElementEvents_ondataavailableEventHandler ondataavailable;
+        event HTMLSelectElementEvents_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLSelectElementEvents_onfocusEventHandler onfocus;
+        event HTMLSelectElementEvents_onblurEventHandler onblur;
+        event HTMLSelectElementEvents_onresizeEventHandler onresize;
+        event HTMLSelectElementEvents_onchangeEventHandler onchange;
+    }
+    
+    internal sealed class HTMLSelectElementEvents_EventProvider : ConnectionPointEventProvider<HTMLSelectElementEvents_SinkHelper>, HTMLSelectElementEvents_Event {
+        public HTMLSelectElementEvents_EventProvider(object element) : 
+                base(element, typeof(HTMLSelectElementEvents)) {
+        }
+        
+        protected override ref int Cookie(HTMLSelectElementEvents_SinkHelper sink) {
+            return ref sink.m_dwCookie;
+        }
+        
+        public event HTMLSelectElementEvents_onhelpEventHandler onhelp {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_onhelpDelegate = value }); }
+            remove { Remove(sink => sink.m_onhelpDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_onclickEventHandler onclick {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_onclickDelegate = value }); }
+            remove { Remove(sink => sink.m_onclickDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_ondblclickEventHandler ondblclick {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_ondblclickDelegate = value }); }
+            remove { Remove(sink => sink.m_ondblclickDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_onkeypressEventHandler onkeypress {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_onkeypressDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeypressDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_onkeydownEventHandler onkeydown {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_onkeydownDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeydownDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_onkeyupEventHandler onkeyup {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_onkeyupDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeyupDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_onmouseoutEventHandler onmouseout {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_onmouseoutDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseoutDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_onmouseoverEventHandler onmouseover {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_onmouseoverDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseoverDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_onmousemoveEventHandler onmousemove {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_onmousemoveDelegate = value }); }
+            remove { Remove(sink => sink.m_onmousemoveDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_onmousedownEventHandler onmousedown {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_onmousedownDelegate = value }); }
+            remove { Remove(sink => sink.m_onmousedownDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_onmouseupEventHandler onmouseup {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_onmouseupDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseupDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_onselectstartEventHandler onselectstart {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_onselectstartDelegate = value }); }
+            remove { Remove(sink => sink.m_onselectstartDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_onfilterchangeEventHandler onfilterchange {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_onfilterchangeDelegate = value }); }
+            remove { Remove(sink => sink.m_onfilterchangeDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_ondragstartEventHandler ondragstart {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_ondragstartDelegate = value }); }
+            remove { Remove(sink => sink.m_ondragstartDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_onbeforeupdateEventHandler onbeforeupdate {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_onbeforeupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onbeforeupdateDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_onafterupdateEventHandler onafterupdate {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_onafterupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onafterupdateDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_onerrorupdateEventHandler onerrorupdate {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_onerrorupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onerrorupdateDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_onrowexitEventHandler onrowexit {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_onrowexitDelegate = value }); }
+            remove { Remove(sink => sink.m_onrowexitDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_onrowenterEventHandler onrowenter {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_onrowenterDelegate = value }); }
+            remove { Remove(sink => sink.m_onrowenterDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_ondatasetchangedEventHandler ondatasetchanged {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_ondatasetchangedDelegate = value }); }
+            remove { Remove(sink => sink.m_ondatasetchangedDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_ondataavailableEventHandler ondataavailable {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_ondataavailableDelegate = value }); }
+            remove { Remove(sink => sink.m_ondataavailableDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_ondatasetcompleteEventHandler ondatasetcomplete {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_ondatasetcompleteDelegate = value }); }
+            remove { Remove(sink => sink.m_ondatasetcompleteDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_onfocusEventHandler onfocus {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_onfocusDelegate = value }); }
+            remove { Remove(sink => sink.m_onfocusDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_onblurEventHandler onblur {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_onblurDelegate = value }); }
+            remove { Remove(sink => sink.m_onblurDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_onresizeEventHandler onresize {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_onresizeDelegate = value }); }
+            remove { Remove(sink => sink.m_onresizeDelegate, value); }
+        }
+
+        public event HTMLSelectElementEvents_onchangeEventHandler onchange {
+            add { Add(new HTMLSelectElementEvents_SinkHelper { m_onchangeDelegate = value }); }
+            remove { Remove(sink => sink.m_onchangeDelegate, value); }
+        }
+    }
 }

@@ -140,4 +140,173 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         internal HTMLStyleElementEvents_onloadEventHandler m_onloadDelegate;
         internal HTMLStyleElementEvents_onerrorEventHandler m_onerrorDelegate;
     }
+    
+    /// <summary>
+    /// What a caller casts the host's element to; the runtime makes the provider that the
+    /// attribute names, handing it the element.
+    /// </summary>
+    [ComEventInterface(typeof(HTMLStyleElementEvents), typeof(HTMLStyleElementEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface HTMLStyleElementEvents_Event {
+        event HTMLStyleElementEvents_onhelpEventHandler onhelp;
+        event HTMLStyleElementEvents_onclickEventHandler onclick;
+        event HTMLStyleElementEvents_ondblclickEventHandler ondblclick;
+        event HTMLStyleElementEvents_onkeypressEventHandler onkeypress;
+        event HTMLStyleElementEvents_onkeydownEventHandler onkeydown;
+        event HTMLStyleElementEvents_onkeyupEventHandler onkeyup;
+        event HTMLStyleElementEvents_onmouseoutEventHandler onmouseout;
+        event HTMLStyleElementEvents_onmouseoverEventHandler onmouseover;
+        event HTMLStyleElementEvents_onmousemoveEventHandler onmousemove;
+        event HTMLStyleElementEvents_onmousedownEventHandler onmousedown;
+        event HTMLStyleElementEvents_onmouseupEventHandler onmouseup;
+        event HTMLStyleElementEvents_onselectstartEventHandler onselectstart;
+        event HTMLStyleElementEvents_onfilterchangeEventHandler onfilterchange;
+        event HTMLStyleElementEvents_ondragstartEventHandler ondragstart;
+        event HTMLStyleElementEvents_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLStyleElementEvents_onafterupdateEventHandler onafterupdate;
+        event HTMLStyleElementEvents_onerrorupdateEventHandler onerrorupdate;
+        event HTMLStyleElementEvents_onrowexitEventHandler onrowexit;
+        event HTMLStyleElementEvents_onrowenterEventHandler onrowenter;
+        event HTMLStyleElementEvents_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLStyleElementEvents_ondataavailableEventHandler ondataavailable;
+        event HTMLStyleElementEvents_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLStyleElementEvents_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLStyleElementEvents_onloadEventHandler onload;
+        event HTMLStyleElementEvents_onerrorEventHandler onerror;
+    }
+    
+    internal sealed class HTMLStyleElementEvents_EventProvider : ConnectionPointEventProvider<HTMLStyleElementEvents_SinkHelper>, HTMLStyleElementEvents_Event {
+        public HTMLStyleElementEvents_EventProvider(object element) : 
+                base(element, typeof(HTMLStyleElementEvents)) {
+        }
+        
+        protected override ref int Cookie(HTMLStyleElementEvents_SinkHelper sink) {
+            return ref sink.m_dwCookie;
+        }
+        
+        public event HTMLStyleElementEvents_onhelpEventHandler onhelp {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_onhelpDelegate = value }); }
+            remove { Remove(sink => sink.m_onhelpDelegate, value); }
+        }
+
+        public event HTMLStyleElementEvents_onclickEventHandler onclick {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_onclickDelegate = value }); }
+            remove { Remove(sink => sink.m_onclickDelegate, value); }
+        }
+
+        public event HTMLStyleElementEvents_ondblclickEventHandler ondblclick {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_ondblclickDelegate = value }); }
+            remove { Remove(sink => sink.m_ondblclickDelegate, value); }
+        }
+
+        public event HTMLStyleElementEvents_onkeypressEventHandler onkeypress {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_onkeypressDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeypressDelegate, value); }
+        }
+
+        public event HTMLStyleElementEvents_onkeydownEventHandler onkeydown {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_onkeydownDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeydownDelegate, value); }
+        }
+
+        public event HTMLStyleElementEvents_onkeyupEventHandler onkeyup {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_onkeyupDelegate = value }); }
+            remove { Remove(sink => sink.m_onkeyupDelegate, value); }
+        }
+
+        public event HTMLStyleElementEvents_onmouseoutEventHandler onmouseout {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_onmouseoutDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseoutDelegate, value); }
+        }
+
+        public event HTMLStyleElementEvents_onmouseoverEventHandler onmouseover {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_onmouseoverDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseoverDelegate, value); }
+        }
+
+        public event HTMLStyleElementEvents_onmousemoveEventHandler onmousemove {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_onmousemoveDelegate = value }); }
+            remove { Remove(sink => sink.m_onmousemoveDelegate, value); }
+        }
+
+        public event HTMLStyleElementEvents_onmousedownEventHandler onmousedown {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_onmousedownDelegate = value }); }
+            remove { Remove(sink => sink.m_onmousedownDelegate, value); }
+        }
+
+        public event HTMLStyleElementEvents_onmouseupEventHandler onmouseup {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_onmouseupDelegate = value }); }
+            remove { Remove(sink => sink.m_onmouseupDelegate, value); }
+        }
+
+        public event HTMLStyleElementEvents_onselectstartEventHandler onselectstart {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_onselectstartDelegate = value }); }
+            remove { Remove(sink => sink.m_onselectstartDelegate, value); }
+        }
+
+        public event HTMLStyleElementEvents_onfilterchangeEventHandler onfilterchange {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_onfilterchangeDelegate = value }); }
+            remove { Remove(sink => sink.m_onfilterchangeDelegate, value); }
+        }
+
+        public event HTMLStyleElementEvents_ondragstartEventHandler ondragstart {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_ondragstartDelegate = value }); }
+            remove { Remove(sink => sink.m_ondragstartDelegate, value); }
+        }
+
+        public event HTMLStyleElementEvents_onbeforeupdateEventHandler onbeforeupdate {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_onbeforeupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onbeforeupdateDelegate, value); }
+        }
+
+        public event HTMLStyleElementEvents_onafterupdateEventHandler onafterupdate {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_onafterupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onafterupdateDelegate, value); }
+        }
+
+        public event HTMLStyleElementEvents_onerrorupdateEventHandler onerrorupdate {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_onerrorupdateDelegate = value }); }
+            remove { Remove(sink => sink.m_onerrorupdateDelegate, value); }
+        }
+
+        public event HTMLStyleElementEvents_onrowexitEventHandler onrowexit {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_onrowexitDelegate = value }); }
+            remove { Remove(sink => sink.m_onrowexitDelegate, value); }
+        }
+
+        public event HTMLStyleElementEvents_onrowenterEventHandler onrowenter {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_onrowenterDelegate = value }); }
+            remove { Remove(sink => sink.m_onrowenterDelegate, value); }
+        }
+
+        public event HTMLStyleElementEvents_ondatasetchangedEventHandler ondatasetchanged {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_ondatasetchangedDelegate = value }); }
+            remove { Remove(sink => sink.m_ondatasetchangedDelegate, value); }
+        }
+
+        public event HTMLStyleElementEvents_ondataavailableEventHandler ondataavailable {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_ondataavailableDelegate = value }); }
+            remove { Remove(sink => sink.m_ondataavailableDelegate, value); }
+        }
+
+        public event HTMLStyleElementEvents_ondatasetcompleteEventHandler ondatasetcomplete {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_ondatasetcompleteDelegate = value }); }
+            remove { Remove(sink => sink.m_ondatasetcompleteDelegate, value); }
+        }
+
+        public event HTMLStyleElementEvents_onreadystatechangeEventHandler onreadystatechange {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_onreadystatechangeDelegate = value }); }
+            remove { Remove(sink => sink.m_onreadystatechangeDelegate, value); }
+        }
+
+        public event HTMLStyleElementEvents_onloadEventHandler onload {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_onloadDelegate = value }); }
+            remove { Remove(sink => sink.m_onloadDelegate, value); }
+        }
+
+        public event HTMLStyleElementEvents_onerrorEventHandler onerror {
+            add { Add(new HTMLStyleElementEvents_SinkHelper { m_onerrorDelegate = value }); }
+            remove { Remove(sink => sink.m_onerrorDelegate, value); }
+        }
+    }
 }
