@@ -12,11 +12,14 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     public interface Location : IHTMLLocation {
     }
     
+    // The name is navigatorClass's, lower case as it is.
+#pragma warning disable 8981
     [Guid("FECEAAA5-8405-11CF-8BA1-00AA00476DA6")]
     [CoClass(typeof(navigatorClass))]
     [ComImport()]
     public interface navigator : IOmNavigator {
     }
+#pragma warning restore 8981
     
     [Guid("0B4E74A7-6EB3-4C36-B34F-5ECBD7A9F642")]
     [CoClass(typeof(UndoTransactionClass))]
