@@ -33,15 +33,21 @@ namespace Stubs
         /// <summary>
         /// What the host does through IDispatch when an event fires: calls the member with this
         /// DispId on every advised sink's source interface, in advise order, and returns the
-        /// sinks' answers (null for a void event).
+        /// sinks' answers (null for a void event). A handler may advise or unadvise sinks while
+        /// it runs: the sinks advised when the event fires are called, but for those unadvised
+        /// meanwhile.
         /// </summary>
         public object[] Raise(int dispId)
         {
             var answers = new List<object>();
-            foreach (ConnectionPoint point in connectionPoints)
+            foreach (ConnectionPoint point in connectionPoints.ToList())
             {
-                foreach (object sink in point.Sinks.Values)
+                foreach (int cookie in point.Sinks.Keys.ToList())
                 {
+                    if (!point.Sinks.TryGetValue(cookie, out object sink))
+                    {
+                        continue;
+                    }
                     Type source = sink.GetType().GetInterfaces().First(i => i.GUID == point.Iid);
                     MethodInfo method = source.GetMethods().FirstOrDefault(m => m.GetCustomAttribute<DispIdAttribute>()?.Value == dispId);
                     if (method != null)

@@ -164,6 +164,14 @@ public class EventTests
         events.onclick -= answer;
         events.onreadystatechange -= notify;
         Assert.Empty(element.Raise(OnClick));
+
+        // A handler may remove itself while the host raises its event.
+        HTMLDocumentEvents_onclickEventHandler once = null;
+        once = () => { events.onclick -= once; return true; };
+        events.onclick += once;
+        events.onclick += answer;
+        Assert.Equal(new object[] { true, true }, element.Raise(OnClick));
+        Assert.Equal(new object[] { true }, element.Raise(OnClick));
     }
 
     [Fact]
