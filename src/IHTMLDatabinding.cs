@@ -6,7 +6,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// IHTMLDatabinding Interface
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.Guid("3050f3f2-98b5-11cf-bb82-00aa00bdce0b")]
     public interface IHTMLDatabinding {
         
@@ -68,7 +68,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// exactly or calls land on the wrong slot.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.Guid("3050f200-98b5-11cf-bb82-00aa00bdce0b")]
     public interface IHTMLDivElement {
         
@@ -81,11 +81,11 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
             [System.Runtime.InteropServices.DispIdAttribute(-2147418040)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(-2147418040)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [param: System.Runtime.InteropServices.In]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -99,12 +99,12 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         System.Boolean noWrap {
             [System.Runtime.InteropServices.DispIdAttribute(-2147413107)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             get;
             // The setter takes the flag in only, so no value comes back through the parameter.
             [System.Runtime.InteropServices.DispIdAttribute(-2147413107)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [param: System.Runtime.InteropServices.In]
             set;
         }

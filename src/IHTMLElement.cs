@@ -7,7 +7,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// contains, and no file calls a member of it.
     /// </summary>
     [Guid("3F05EE8D-C721-4643-B515-20A41468BA3B")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(4160)]
     [ComImport()]
     public interface IHTMLElement {
     }
@@ -16,7 +16,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// The frames of a window; IHTMLWindow2 builds on it.
     /// </summary>
     [Guid("7910B2F3-59A4-47D4-9DEA-CB1A9B38B23F")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(4160)]
     [ComImport()]
     public interface IHTMLFramesCollection2 {
     }

@@ -7,7 +7,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// The members LocationClass implements, with its DispIds and marshalling.
     /// </summary>
     [Guid("CDF553E3-0D3B-424B-87A3-A4607199BE26")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(4160)]
     [ComImport()]
     public interface IHTMLLocation {
         [DispId(8)]
@@ -35,7 +35,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// The members RuleStyleClass implements, with its DispIds and marshalling.
     /// </summary>
     [Guid("AAB5CF3D-63B2-4A2D-BE22-1C59DA1F2130")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(4160)]
     [ComImport()]
     public interface IHTMLRuleStyle {
         [DispId(-2147417611)]

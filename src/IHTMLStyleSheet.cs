@@ -9,7 +9,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// The members StyleSheetClass implements, with its DispIds and marshalling.
     /// </summary>
     [Guid("6D8C5A77-BC1A-427B-95DB-2AAC723898A5")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(4160)]
     [ComImport()]
     public interface IHTMLStyleSheet {
         [DispId(0x3f1)]
@@ -33,7 +33,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// The members StyleSheetRulesCollectionClass implements, with its DispIds and marshalling.
     /// </summary>
     [Guid("D1243441-120B-4CCB-A597-ED132CA79217")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(4160)]
     [ComImport()]
     [DefaultMember("item")]
     public interface IHTMLStyleSheetRulesCollection {
@@ -47,7 +47,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// A rule of a style sheet, as StyleSheetRulesCollectionClass.item returns it.
     /// </summary>
     [Guid("F886066F-5D65-477A-BDA8-B4003A72AC1C")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(4160)]
     [ComImport()]
     public interface StyleSheetRule {
     }
@@ -56,12 +56,12 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// The members StyleSheetsCollectionClass implements, with its DispIds and marshalling.
     /// </summary>
     [Guid("9F067126-C9F7-43D4-96D5-D58ED0D1CFCD")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(4160)]
     [ComImport()]
     [DefaultMember("item")]
     public interface IHTMLStyleSheetsCollection : IEnumerable {
         [DispId(-4)]
-        [TypeLibFunc((short)(0x41))]
+        [TypeLibFunc(0x41)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();

@@ -11,7 +11,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// declaration order.
     /// </summary>
     [Guid("332C4427-26CB-11D0-B483-00C04FD90119")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(4160)]
     [ComImport()]
     [DefaultMember("item")]
     public interface IHTMLWindow2 : IHTMLFramesCollection2 {
@@ -32,7 +32,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// </summary>
         [DispId(1172)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int setTimeout(
                         [In()]
                           [MarshalAs(UnmanagedType.BStr)] string expression, 
@@ -43,7 +43,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         
         [DispId(1104)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void clearTimeout(
                         [In()] int timerID);
         
@@ -73,7 +73,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// </summary>
         [DispId(1111)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object prompt(
                         [In()]
@@ -87,7 +87,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         
         [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void close();
         
         /// <summary>
@@ -96,7 +96,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// </summary>
         [DispId(13)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         DesignerWindow open(
                         [In()]
@@ -117,7 +117,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         
         [DispId(25)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void navigate(
                         [In()]
                           [MarshalAs(UnmanagedType.BStr)] string url);
@@ -128,7 +128,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// </summary>
         [DispId(1154)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object showModalDialog(
                         [In()]
@@ -146,7 +146,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// </summary>
         [DispId(1155)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void showHelp(
                         [In()]
                           [MarshalAs(UnmanagedType.BStr)] string helpURL, 
@@ -160,17 +160,17 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         
         [DispId(1158)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void focus();
         
         [DispId(1159)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void blur();
         
         [DispId(1160)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void scroll(
                         [In()] int x, 
                         [In()] int y);
@@ -180,7 +180,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// </summary>
         [DispId(1173)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int setInterval(
                         [In()]
                           [MarshalAs(UnmanagedType.BStr)] string expression, 
@@ -191,7 +191,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         
         [DispId(1163)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void clearInterval(
                         [In()] int timerID);
         
@@ -201,7 +201,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// </summary>
         [DispId(1165)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object execScript(
                         [In()]
@@ -213,7 +213,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         
         [DispId(1166)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string toString();
         
@@ -223,28 +223,28 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// </summary>
         [DispId(1167)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void scrollBy(
                         [In()] int x, 
                         [In()] int y);
         
         [DispId(1168)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void scrollTo(
                         [In()] int x, 
                         [In()] int y);
         
         [DispId(6)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void moveTo(
                         [In()] int x, 
                         [In()] int y);
         
         [DispId(7)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void moveBy(
                         [In()] int x, 
                         [In()] int y);
@@ -255,14 +255,14 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// </summary>
         [DispId(9)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void resizeTo(
                         [In()] int x, 
                         [In()] int y);
         
         [DispId(8)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void resizeBy(
                         [In()] int x, 
                         [In()] int y);

@@ -9,7 +9,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// unlike the dispatch-only interfaces in this set.
     /// </summary>
     [Guid("234DF588-7757-4A80-9487-C98338D6AD54")]
-    [TypeLibType((short)(4176))]
+    [TypeLibType(4176)]
     [ComImport()]
     public interface IInternalService {
         /// <summary>

@@ -8,7 +8,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// A layout table or cell; the isCell and isTable properties tell the two apart at run time.
     /// </summary>
     [Guid("4A11E23B-3AFD-48B2-B02A-EA15E30CBB7F")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(4160)]
     [ComImport()]
     public interface ILayoutRegion {
         /// <summary>

@@ -11,7 +11,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// -4, so foreach works over the native collection.
     /// </summary>
     [Guid("07394266-0F01-447A-BA8B-8B236B16D6A0")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(4160)]
     [ComImport()]
     [DefaultMember("item")]
     public interface ILayoutTablesAndCells : IEnumerable {
@@ -26,7 +26,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// TypeLibFunc 65 marks this member restricted and hidden. The custom marshaler turns the
         /// native enumerator into an IEnumerator.
         /// </summary>
-        [TypeLibFunc((short)(65))]
+        [TypeLibFunc(65)]
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

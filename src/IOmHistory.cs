@@ -9,7 +9,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// limited to 32767.
     /// </summary>
     [Guid("FECEAAA2-8405-11CF-8BA1-00AA00476DA6")]
-    [TypeLibType((short)(4176))]
+    [TypeLibType(4176)]
     [ComImport()]
     public interface IOmHistory {
         [DispId(1)]

@@ -8,7 +8,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// Browser information; only the methods are declared, with no properties.
     /// </summary>
     [Guid("FECEAAA5-8405-11CF-8BA1-00AA00476DA6")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(4160)]
     [ComImport()]
     public interface IOmNavigator {
         [DispId(5)]

@@ -9,7 +9,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// the same dispatch entry.
     /// </summary>
     [Guid("0B47C63F-B8C9-4CA6-9F2E-E5F21ED65A9E")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(4160)]
     [ComImport()]
     public interface ITemplateRegionElement {
         [DispId(16001)]

@@ -9,7 +9,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// reopen one.
     /// </summary>
     [Guid("0B4E74A7-6EB3-4C36-B34F-5ECBD7A9F642")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(4160)]
     [ComImport()]
     public interface IUndoTransaction {
         [DispId(1001)]

@@ -9,7 +9,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// namespace, which defaults to an empty string.
     /// </summary>
     [Guid("EE076E23-ACCE-4005-9887-CA4B5A67CB7A")]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(4160)]
     [ComImport()]
     public interface IWebPartElement {
         /// <summary>

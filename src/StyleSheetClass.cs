@@ -24,7 +24,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// The extern members have no managed body; each call is dispatched to the COM object by its
     /// DispId, so these ids must match the type library.
     /// </summary>
-    [ComImport, Guid("ACC24F37-8E8B-4594-B4C4-87D04B95F398"), TypeLibType((short) 0x2), ClassInterface((short) 0)]
+    [ComImport, Guid("ACC24F37-8E8B-4594-B4C4-87D04B95F398"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class StyleSheetClass : IHTMLStyleSheet, StyleSheet
     {
         /// <summary>
@@ -43,21 +43,21 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// <summary>
     /// DispId 0 on item makes it the default member, so indexing the collection calls item.
     /// </summary>
-    [ComImport, Guid("68512148-0434-4889-8E35-F1F25B92CDEC"), TypeLibType((short) 0x2), DefaultMember("item"), ClassInterface((short) 0)]
+    [ComImport, Guid("68512148-0434-4889-8E35-F1F25B92CDEC"), TypeLibType(TypeLibTypeFlags.FCanCreate), DefaultMember("item"), ClassInterface(ClassInterfaceType.None)]
     public class StyleSheetRulesCollectionClass : IHTMLStyleSheetRulesCollection, StyleSheetRulesCollection
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern StyleSheetRule item([In] int index);
     }
     
-    [ComImport, Guid("E36765B0-3F21-4088-9F4B-F36911910494"), DefaultMember("item"), TypeLibType((short) 0x2), ClassInterface((short) 0)]
+    [ComImport, Guid("E36765B0-3F21-4088-9F4B-F36911910494"), DefaultMember("item"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class StyleSheetsCollectionClass : IHTMLStyleSheetsCollection, StyleSheetsCollection, IEnumerable
     {
         /// <summary>
         /// DispId -4 is the COM new-enum slot; the custom marshaler wraps the returned IEnumVARIANT
         /// as an IEnumerator, which is what lets foreach work over this collection.
         /// </summary>
-        [DispId(-4), TypeLibFunc((short) 0x41), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [DispId(-4), TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         /// <summary>
         /// The index goes in and the result comes back as a VARIANT, so the caller passes an object
