@@ -13,11 +13,11 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
             // Each event copies its delegate field into a local before the null test, so a handler
             // removed on another thread between the test and the call cannot turn into a null
             // invocation.
-            HTMLMapEvents_onhelpEventHandler temp0 = m_onhelpDelegate;
-            if ((temp0 != null)) {
+            HTMLMapEvents_onhelpEventHandler handler = m_onhelpDelegate;
+            if ((handler != null)) {
                 // The handler's return value goes straight back to the page, so a handler that
                 // returns false is how managed code cancels or refuses the event.
-                return temp0();
+                return handler();
             }
             else {
                 // With no handler set, confirm-style events answer true, so the page goes on with
@@ -28,9 +28,9 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         }
         
         public bool onclick() {
-            HTMLMapEvents_onclickEventHandler temp1 = m_onclickDelegate;
-            if ((temp1 != null)) {
-                return temp1();
+            HTMLMapEvents_onclickEventHandler handler = m_onclickDelegate;
+            if ((handler != null)) {
+                return handler();
             }
             else {
                 return true;
@@ -38,9 +38,9 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         }
         
         public bool ondblclick() {
-            HTMLMapEvents_ondblclickEventHandler temp2 = m_ondblclickDelegate;
-            if ((temp2 != null)) {
-                return temp2();
+            HTMLMapEvents_ondblclickEventHandler handler = m_ondblclickDelegate;
+            if ((handler != null)) {
+                return handler();
             }
             else {
                 return true;
@@ -48,9 +48,9 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         }
         
         public bool onkeypress() {
-            HTMLMapEvents_onkeypressEventHandler temp3 = m_onkeypressDelegate;
-            if ((temp3 != null)) {
-                return temp3();
+            HTMLMapEvents_onkeypressEventHandler handler = m_onkeypressDelegate;
+            if ((handler != null)) {
+                return handler();
             }
             else {
                 return true;
@@ -62,58 +62,58 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// page never waits on a managed answer.
         /// </summary>
         public void onkeydown() {
-            HTMLMapEvents_onkeydownEventHandler temp4 = m_onkeydownDelegate;
-            if ((temp4 != null)) {
-                temp4();
+            HTMLMapEvents_onkeydownEventHandler handler = m_onkeydownDelegate;
+            if ((handler != null)) {
+                handler();
             }
         }
         
         public void onkeyup() {
-            HTMLMapEvents_onkeyupEventHandler temp5 = m_onkeyupDelegate;
-            if ((temp5 != null)) {
-                temp5();
+            HTMLMapEvents_onkeyupEventHandler handler = m_onkeyupDelegate;
+            if ((handler != null)) {
+                handler();
             }
         }
         
         public void onmouseout() {
-            HTMLMapEvents_onmouseoutEventHandler temp6 = m_onmouseoutDelegate;
-            if ((temp6 != null)) {
-                temp6();
+            HTMLMapEvents_onmouseoutEventHandler handler = m_onmouseoutDelegate;
+            if ((handler != null)) {
+                handler();
             }
         }
         
         public void onmouseover() {
-            HTMLMapEvents_onmouseoverEventHandler temp7 = m_onmouseoverDelegate;
-            if ((temp7 != null)) {
-                temp7();
+            HTMLMapEvents_onmouseoverEventHandler handler = m_onmouseoverDelegate;
+            if ((handler != null)) {
+                handler();
             }
         }
         
         public void onmousemove() {
-            HTMLMapEvents_onmousemoveEventHandler temp8 = m_onmousemoveDelegate;
-            if ((temp8 != null)) {
-                temp8();
+            HTMLMapEvents_onmousemoveEventHandler handler = m_onmousemoveDelegate;
+            if ((handler != null)) {
+                handler();
             }
         }
         
         public void onmousedown() {
-            HTMLMapEvents_onmousedownEventHandler temp9 = m_onmousedownDelegate;
-            if ((temp9 != null)) {
-                temp9();
+            HTMLMapEvents_onmousedownEventHandler handler = m_onmousedownDelegate;
+            if ((handler != null)) {
+                handler();
             }
         }
         
         public void onmouseup() {
-            HTMLMapEvents_onmouseupEventHandler temp10 = m_onmouseupDelegate;
-            if ((temp10 != null)) {
-                temp10();
+            HTMLMapEvents_onmouseupEventHandler handler = m_onmouseupDelegate;
+            if ((handler != null)) {
+                handler();
             }
         }
         
         public bool onselectstart() {
-            HTMLMapEvents_onselectstartEventHandler temp11 = m_onselectstartDelegate;
-            if ((temp11 != null)) {
-                return temp11();
+            HTMLMapEvents_onselectstartEventHandler handler = m_onselectstartDelegate;
+            if ((handler != null)) {
+                return handler();
             }
             else {
                 return true;
@@ -121,16 +121,16 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         }
         
         public void onfilterchange() {
-            HTMLMapEvents_onfilterchangeEventHandler temp12 = m_onfilterchangeDelegate;
-            if ((temp12 != null)) {
-                temp12();
+            HTMLMapEvents_onfilterchangeEventHandler handler = m_onfilterchangeDelegate;
+            if ((handler != null)) {
+                handler();
             }
         }
         
         public bool ondragstart() {
-            HTMLMapEvents_ondragstartEventHandler temp13 = m_ondragstartDelegate;
-            if ((temp13 != null)) {
-                return temp13();
+            HTMLMapEvents_ondragstartEventHandler handler = m_ondragstartDelegate;
+            if ((handler != null)) {
+                return handler();
             }
             else {
                 return true;
@@ -142,9 +142,9 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// update, while leaving it unset lets it proceed.
         /// </summary>
         public bool onbeforeupdate() {
-            HTMLMapEvents_onbeforeupdateEventHandler temp14 = m_onbeforeupdateDelegate;
-            if ((temp14 != null)) {
-                return temp14();
+            HTMLMapEvents_onbeforeupdateEventHandler handler = m_onbeforeupdateDelegate;
+            if ((handler != null)) {
+                return handler();
             }
             else {
                 return true;
@@ -152,9 +152,9 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         }
         
         public void onafterupdate() {
-            HTMLMapEvents_onafterupdateEventHandler temp15 = m_onafterupdateDelegate;
-            if ((temp15 != null)) {
-                temp15();
+            HTMLMapEvents_onafterupdateEventHandler handler = m_onafterupdateDelegate;
+            if ((handler != null)) {
+                handler();
             }
         }
         
@@ -163,9 +163,9 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// the same result as one whose handler returns true.
         /// </summary>
         public bool onerrorupdate() {
-            HTMLMapEvents_onerrorupdateEventHandler temp16 = m_onerrorupdateDelegate;
-            if ((temp16 != null)) {
-                return temp16();
+            HTMLMapEvents_onerrorupdateEventHandler handler = m_onerrorupdateDelegate;
+            if ((handler != null)) {
+                return handler();
             }
             else {
                 return true;
@@ -176,9 +176,9 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// A row exit with no handler is allowed, since the method falls back to true.
         /// </summary>
         public bool onrowexit() {
-            HTMLMapEvents_onrowexitEventHandler temp17 = m_onrowexitDelegate;
-            if ((temp17 != null)) {
-                return temp17();
+            HTMLMapEvents_onrowexitEventHandler handler = m_onrowexitDelegate;
+            if ((handler != null)) {
+                return handler();
             }
             else {
                 return true;
@@ -186,30 +186,30 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         }
         
         public void onrowenter() {
-            HTMLMapEvents_onrowenterEventHandler temp18 = m_onrowenterDelegate;
-            if ((temp18 != null)) {
-                temp18();
+            HTMLMapEvents_onrowenterEventHandler handler = m_onrowenterDelegate;
+            if ((handler != null)) {
+                handler();
             }
         }
         
         public void ondatasetchanged() {
-            HTMLMapEvents_ondatasetchangedEventHandler temp19 = m_ondatasetchangedDelegate;
-            if ((temp19 != null)) {
-                temp19();
+            HTMLMapEvents_ondatasetchangedEventHandler handler = m_ondatasetchangedDelegate;
+            if ((handler != null)) {
+                handler();
             }
         }
         
         public void ondataavailable() {
-            HTMLMapEvents_ondataavailableEventHandler temp20 = m_ondataavailableDelegate;
-            if ((temp20 != null)) {
-                temp20();
+            HTMLMapEvents_ondataavailableEventHandler handler = m_ondataavailableDelegate;
+            if ((handler != null)) {
+                handler();
             }
         }
         
         public void ondatasetcomplete() {
-            HTMLMapEvents_ondatasetcompleteEventHandler temp21 = m_ondatasetcompleteDelegate;
-            if ((temp21 != null)) {
-                temp21();
+            HTMLMapEvents_ondatasetcompleteEventHandler handler = m_ondatasetcompleteDelegate;
+            if ((handler != null)) {
+                handler();
             }
         }
         
